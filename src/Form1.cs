@@ -115,13 +115,15 @@ namespace DeviceApplication1
 
        
 		/// <summary>
-		/// Runs on every tab switch. The open entry is saved first, then the boxes are cleared, and
-		/// only then is cursel reset, so the next save_boxes call cannot write this tab's boxes
-		/// into the new tab's list.
+		/// Runs on every tab switch. The open entry is saved first and cursel reset, so that
+		/// unchecking its radio button cannot write the emptied boxes over it. Then the boxes are
+		/// cleared, and only then is cursel reset again (that handler sets it back), so the next
+		/// save_boxes call cannot write this tab's boxes into the new tab's list.
 		/// </summary>
 		private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
 		{
             save_boxes();
+            cursel = -1;
             unselectall(true);
             cursel = -1;
             // Tab indexes 0..4 map to curpage 1..5. Page 2 is the contacts tab, which is why
@@ -142,6 +144,7 @@ namespace DeviceApplication1
         private void savedashit()
         {
                   unselectall(true);
+                  cursel = -1;
                     try
                     {
 
@@ -185,13 +188,13 @@ namespace DeviceApplication1
                                 //save icon
                                 //process the bitmap stuff
                                 FileInfo f = new FileInfo(page1[i].Icon);
-                                // The icon is copied into the program folder as Icons\1_N.png, and
+                                // The icon is copied into the program folder as Icons/1_N.png, and
                                 // the entry is pointed at the copy. The copy is skipped when the
                                 // entry already names that file, because the path comparison
                                 // ignores case. A picture that fails to load leaves the old path
                                 // in place.
                                 string infonewi =
-                                    fileloc + "Icons\\1_"
+                                    fileloc + "Icons/1_"
                                     + page1[i].Position.ToString() + ".png";
                                 try
                                 {
@@ -242,7 +245,7 @@ namespace DeviceApplication1
                                 //process the bitmap stuff
                                 FileInfo f = new FileInfo(page3[i].Icon);
                                 string infonewi =
-                                    fileloc + "icons\\3_"
+                                    fileloc + "Icons/3_"
                                     + page3[i].Position.ToString() + ".png";
                                 try
                                 {
@@ -293,7 +296,7 @@ namespace DeviceApplication1
                                 //process the bitmap stuff
                                 FileInfo f = new FileInfo(page4[i].Icon);
                                 string infonewi =
-                                    fileloc + "icons\\4_"
+                                    fileloc + "Icons/4_"
                                     + page4[i].Position.ToString() + ".png";
 
                                 try
@@ -340,7 +343,7 @@ namespace DeviceApplication1
                                 //save icon
                                 //process the bitmap stuff
                                 FileInfo f = new FileInfo(page5[i].Icon);
-                                string infonewi = fileloc + "icons\\5_"
+                                string infonewi = fileloc + "Icons/5_"
                                      + page5[i].Position.ToString() + ".png";
 
                                 try
@@ -369,7 +372,7 @@ namespace DeviceApplication1
                         wri = new StreamWriter(fileloc1, false, Encoding.UTF8);
 
                         // Contacts.txt has no header. Every line is a slot, and the photo is
-                        // copied to ContactsIcons\FavN.png in the same way as the icons.
+                        // copied to ContactsIcons/FavN.png in the same way as the icons.
                         for (int i = 0; i < 12; i++)//contacts
                         {
                             try
@@ -380,7 +383,7 @@ namespace DeviceApplication1
                                 //save icon
                                 //process the bitmap stuff
                                 FileInfo f = new FileInfo(photodial[i].Icon);
-                                string infonewi = fileloc + "ContactsIcons\\Fav" + photodial[i].Position.ToString()
+                                string infonewi = fileloc + "ContactsIcons/Fav" + photodial[i].Position.ToString()
                                      + ".png";
 
                                 try
@@ -415,10 +418,10 @@ namespace DeviceApplication1
         {
             try
             {
-                // CodeBase gives the folder the program runs from. All text files, icons and temp
-                // live beside it, with a trailing backslash so that names can be appended.
-                fileloc = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
-                fileloc = fileloc + "\\";
+                // Location gives the folder the program runs from. All text files, icons and temp
+                // live beside it, with a trailing slash so that names can be appended.
+                fileloc = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+                fileloc = fileloc + "/";
 
 
                 string fileloc1 = fileloc + "Page1.txt";
@@ -573,7 +576,7 @@ namespace DeviceApplication1
         /// <summary>
         /// Parses &amp;Telnumber3=555 by taking the text after the first '=' and trimming spaces
         /// and quotes. As with ParseL, the position comes from the list count, and the photo path
-        /// ContactsIcons\FavN.png is derived from it.
+        /// ContactsIcons/FavN.png is derived from it.
         /// </summary>
         private photoContact ParseLP(string line, int pos)
         {
@@ -584,7 +587,7 @@ namespace DeviceApplication1
                 p.Position = pos1;
 
                 //set up icon path
-                p.Icon = fileloc+"ContactsIcons\\Fav" + pos1.ToString() + ".png";
+                p.Icon = fileloc+"ContactsIcons/Fav" + pos1.ToString() + ".png";
               
                 //get phone number
 
@@ -612,7 +615,7 @@ namespace DeviceApplication1
                 tb.Position = pos1;
 
                 //set up icon path
-                tb.Icon = fileloc + "Icons\\" +page.ToString()+"_"+ pos1.ToString() + ".png";
+                tb.Icon = fileloc + "Icons/" +page.ToString()+"_"+ pos1.ToString() + ".png";
               
                 string[] nameline;
                 nameline = line.Split(new char[] { '=','&' });
@@ -1291,7 +1294,7 @@ namespace DeviceApplication1
                         // The photo is saved under temp with the contact's first name. Two
                         // contacts with the same first name share one file, and the later save
                         // replaces the earlier.
-                        newimage = fileloc + "temp\\" + con.FirstName + ".png";
+                        newimage = fileloc + "temp/" + con.FirstName + ".png";
                         im.Save(newimage, System.Drawing.Imaging.ImageFormat.Png);
                         txtIcon2.Text = newimage;
                     }
