@@ -239,8 +239,7 @@ namespace DeviceApplication1.Tests
                 Ui.Check(form, "c1");
                 Ui.Get<ComboBox>(form, "cmbPhoneNumbers").Text = "555";
                 Ui.Get<TextBox>(form, "txtIcon2").Text = photo;
-                using (new Dialogs(Ui.Answer("Yes")))
-                    Ui.Menu(form, "File", "Save");
+                Ui.Save(form);
                 Assert.True(form.Visible);
             }
 
@@ -272,13 +271,11 @@ namespace DeviceApplication1.Tests
             using (Form1 form = Ui.Start())
             {
                 Ui.Check(form, "r11");
-                using (new Dialogs(Ui.Answer("Yes")))
-                    Ui.Menu(form, "File", "Save");
+                Ui.Save(form);
                 Ui.Check(form, "r12");
                 Ui.Check(form, "r11");
                 Assert.Equal("Phone", Ui.Text(form, "textBox1"));
-                using (new Dialogs(Ui.Answer("Yes")))
-                    Ui.Menu(form, "File", "Save");
+                Ui.Save(form);
             }
             Assert.Equal(Ui.Slot(1, "Phone", "/apps/phone.exe"), Ui.Read("Page1.txt")[3]);
         }

@@ -16,12 +16,6 @@ namespace DeviceApplication1.Tests
             Ui.Reset();
         }
 
-        static void Save(Form1 form)
-        {
-            using (new Dialogs(Ui.Answer("Yes")))
-                Ui.Menu(form, "File", "Save");
-        }
-
         [Fact]
         public void Flags_Page1NeedsOnAmpersand_Pages3To5TakeAnyFirstLine_AndSaveWritesEachForm()
         {
@@ -35,7 +29,7 @@ namespace DeviceApplication1.Tests
                 Assert.True(Ui.Get<CheckBox>(form, "vib3").Checked);
                 Assert.False(Ui.Get<CheckBox>(form, "vib4").Checked);
                 Ui.Get<CheckBox>(form, "vib5").Checked = true;
-                Save(form);
+                Ui.Save(form);
             }
             Assert.Equal(new[] { "&bgfile=\"\"", "&Vibra=on&", "&MainScreen=off&" }, Ui.Read("Page1.txt"));
             Assert.Equal(new[] { "&Vibra=on" }, Ui.Read("Page3.txt"));
@@ -65,7 +59,7 @@ namespace DeviceApplication1.Tests
                 Ui.Tab(form, 1);
                 Ui.Check(form, "c1");
                 Assert.Equal("555", Ui.Text(form, "cmbPhoneNumbers"));
-                Save(form);
+                Ui.Save(form);
             }
             Assert.Equal(new[] { Ui.Slot(1, "", ""), Ui.Slot(2, "Mail", "/apps/mail.exe") }, Ui.Read("Page1.txt").Skip(3));
             Assert.Equal(new[] { "&Telnumber1=555" }, Ui.Read("Contacts.txt"));

@@ -147,6 +147,13 @@ namespace DeviceApplication1.Tests
             Get<Button>(form, button).PerformClick();
         }
 
+        // File > Save, answered Yes.
+        public static void Save(Form form)
+        {
+            using (new Dialogs(Answer("Yes")))
+                Menu(form, "File", "Save");
+        }
+
         public static Action<Form> Answer(string button)
         {
             return f => f.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
