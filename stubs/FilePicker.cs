@@ -1,7 +1,8 @@
 // Stand-in, shared by the two file pickers of this folder (OpenFileBrowser and
 // SelectPictureDialog): it hands on to System.Windows.Forms.OpenFileDialog, so the user really
-// chooses a file. The phone's paths keep backslashes, and Mono's dialog matches filter patterns
-// case-sensitively, so each pattern is also offered in lower and upper case.
+// chooses a file. The phone's paths keep backslashes; a folder this machine lacks gives way to the
+// current folder. Mono's dialog matches filter patterns case-sensitively, so each pattern is also
+// offered in lower and upper case.
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
@@ -19,7 +20,8 @@ namespace Stubs
         {
             using (OpenFileDialog dialog = new OpenFileDialog())
             {
-                dialog.InitialDirectory = InitialDirectory.Replace('\\', Path.DirectorySeparatorChar);
+                string folder = InitialDirectory.Replace('\\', Path.DirectorySeparatorChar);
+                dialog.InitialDirectory = Directory.Exists(folder) ? folder : Directory.GetCurrentDirectory();
                 dialog.Filter = AnyCase(Filter);
                 dialog.FilterIndex = FilterIndex;
                 DialogResult result = dialog.ShowDialog();
