@@ -84,14 +84,24 @@ namespace DeviceApplication1
             cmbPhoneNumbers.Items.Clear();
             cmbPhoneNumbers.Text = "";
             txtIcon2.Text = "";
+            if (pbC.Image != null)
+                pbC.Image.Dispose();
             pbC.Image = null;
 
+            if (pB3.Image != null)
+                pB3.Image.Dispose();
             pB3.Image = null;
 
+            if (pB4.Image != null)
+                pB4.Image.Dispose();
             pB4.Image = null;
 
+            if (pB5.Image != null)
+                pB5.Image.Dispose();
             pB5.Image = null;
 
+            if (p1Pict.Image != null)
+                p1Pict.Image.Dispose();
             p1Pict.Image = null;
             
             //empty text boxes
@@ -416,6 +426,7 @@ namespace DeviceApplication1
         }
         private void Form1_Load(object sender, EventArgs e)
         {
+            StreamReader fil = null;
             try
             {
                 // Location gives the folder the program runs from. All text files, icons and temp
@@ -425,7 +436,7 @@ namespace DeviceApplication1
 
 
                 string fileloc1 = fileloc + "Page1.txt";
-                StreamReader fil = new StreamReader(fileloc1);
+                fil = new StreamReader(fileloc1);
                 string line;
 
                 //get line one get bg
@@ -568,6 +579,8 @@ namespace DeviceApplication1
             }
             catch (Exception )
             {
+                if (fil != null)
+                    fil.Close();
                 // Any missing or malformed file stops loading at that point, so the lists read
                 // before it stay filled and later ones stay empty.
                 MessageBox.Show("Initalization Error: make sure all text files exist");
@@ -1378,6 +1391,7 @@ namespace DeviceApplication1
                 if (!(src.Height == 67 && src.Width == 80))
                 {
                     scaleBitmap(dest, src);
+                    src.Dispose();
                     try
                     {
                         dest.Save(i, System.Drawing.Imaging.ImageFormat.Png);
@@ -1385,14 +1399,15 @@ namespace DeviceApplication1
                     }
                     catch { }
                 }
+                else
+                    src.Dispose();
 
             }
 
         }
         /// <summary>
-        /// Same as processPhotos, but for 50x50 program icons across pages 1, 3, 4 and 5. Because
-        /// of the continue, when an earlier page has no entry for slot i, the later pages are not
-        /// collected for that slot.
+        /// Same as processPhotos, but for 50x50 program icons across pages 1, 3, 4 and 5. When an
+        /// earlier page has no entry for slot i, the later pages are still collected for that slot.
         /// </summary>
         private void processFiles()
         {
@@ -1406,17 +1421,17 @@ namespace DeviceApplication1
                 {
                     temp.Add(page1[i].Icon);
                 }
-                catch {continue; }
+                catch { }
                 try
                 {
                     temp.Add(page3[i].Icon);
                 }
-                catch { continue; }
+                catch { }
                 try
                 {
                     temp.Add(page4[i].Icon);
                 }
-                catch { continue; }
+                catch { }
                 try
                 {
                     temp.Add(page5[i].Icon);
@@ -1435,6 +1450,7 @@ namespace DeviceApplication1
                 if (!(src.Height == 50 && src.Width == 50))
                 {
                     scaleBitmap(dest, src);
+                    src.Dispose();
                     try
                     {
                         dest.Save(i, System.Drawing.Imaging.ImageFormat.Png);
@@ -1442,6 +1458,8 @@ namespace DeviceApplication1
                     }
                     catch { }
                 }
+                else
+                    src.Dispose();
 
             }
 
@@ -1462,6 +1480,8 @@ namespace DeviceApplication1
         {
             // The fill must cover the whole target before the letterbox size is worked out, so the
             // bands above and below, or at the sides, come out gray.
+            destRect.X = 0;
+            destRect.Y = 0;
             destRect.Width = dest.Width;
             destRect.Height = dest.Height;
 
@@ -1470,6 +1490,7 @@ namespace DeviceApplication1
             {
                 Brush bgBrush = new SolidBrush(backgroundColor);
                 grip.FillRectangle(bgBrush, destRect);
+                bgBrush.Dispose();
 
                 srcRect.Width = src.Width;
                 srcRect.Height = src.Height;
@@ -1605,6 +1626,7 @@ namespace DeviceApplication1
                 if (!(src.Height == 320 && src.Width == 240))
                 {
                     scaleBitmap(dest, src);
+                    src.Dispose();
                     try
                     {
                         dest.Save(newimage, System.Drawing.Imaging.ImageFormat.Jpeg);
@@ -1612,6 +1634,8 @@ namespace DeviceApplication1
                     }
                     catch { }
                 }
+                else
+                    src.Dispose();
 
               }
             catch (Exception w)

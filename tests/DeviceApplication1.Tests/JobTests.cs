@@ -295,7 +295,11 @@ namespace DeviceApplication1.Tests
                     Assert.Equal(Color.FromArgb(77, 77, 77).ToArgb(), scaled.GetPixel(25, 5).ToArgb());
                     Assert.Equal(Color.Red.ToArgb(), scaled.GetPixel(25, 25).ToArgb());
                 }
-            Assert.Equal(new Size(80, 67), Ui.SizeOf(Ui.Folder + "ContactsIcons/Fav1.png"));
+            using (Bitmap scaled = new Bitmap(Ui.Folder + "ContactsIcons/Fav1.png"))
+            {
+                Assert.Equal(new Size(80, 67), scaled.Size);
+                Assert.Equal(Color.FromArgb(77, 77, 77).ToArgb(), scaled.GetPixel(2, 5).ToArgb());
+            }
         }
 
         [Fact]

@@ -66,14 +66,14 @@ namespace DeviceApplication1.Tests
         }
 
         [Fact]
-        public void Scaling_StopsAtAPageWithNoEntryForTheSlot_AndPhotosOnlyOnYes()
+        public void Scaling_PassesAPageWithNoEntryForTheSlot_AndPhotosOnlyOnYes()
         {
             string wide = Ui.Picture("wide.png", 100, 50);
             string photo = Ui.Picture("photo.png", 100, 100);
             Ui.Write("Page3.txt", "");
             Ui.ExitWithIcons(wide, photo, "Yes", "Yes", "No");
             Assert.Equal(new Size(50, 50), Ui.SizeOf(Ui.Folder + "Icons/1_1.png"));
-            Assert.Equal(new Size(100, 50), Ui.SizeOf(Ui.Folder + "Icons/4_1.png"));
+            Assert.Equal(new Size(50, 50), Ui.SizeOf(Ui.Folder + "Icons/4_1.png"));
             Assert.Equal(new Size(100, 100), Ui.SizeOf(Ui.Folder + "ContactsIcons/Fav1.png"));
         }
     }

@@ -22,9 +22,6 @@ namespace DeviceApplication1.Tests
         // The shipped files beside the exe, empty Icons/ and ContactsIcons/, and nothing else.
         public static void Reset()
         {
-            // A start that stops at a malformed file leaves that file's reader open until collected.
-            GC.Collect();
-            GC.WaitForPendingFinalizers();
             foreach (string dir in new[] { "Icons", "ContactsIcons", "temp", "pictures" })
                 if (Directory.Exists(Folder + dir))
                     Directory.Delete(Folder + dir, true);
