@@ -338,7 +338,7 @@ namespace DeviceApplication1
             this.r14.Size = new System.Drawing.Size(23, 20);
             this.r14.TabIndex = 4;
             this.r14.Tag = "3";
-            this.r14.CheckedChanged += new System.EventHandler(this.radioButton4_CheckedChanged);
+            this.r14.CheckedChanged += new System.EventHandler(this.r14_CheckedChanged);
             // 
             // r15
             // 
@@ -876,7 +876,7 @@ namespace DeviceApplication1
             this.pB4.Location = new System.Drawing.Point(180, 17);
             this.pB4.Name = "pB4";
             this.pB4.Size = new System.Drawing.Size(55, 50);
-            this.pB4.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.pB4.Click += new System.EventHandler(this.pB4_Click);
             // 
             // panel3
             // 
@@ -897,7 +897,7 @@ namespace DeviceApplication1
             this.r36.Size = new System.Drawing.Size(23, 20);
             this.r36.TabIndex = 5;
             this.r36.Tag = "5";
-            this.r36.CheckedChanged += new System.EventHandler(this.r66_CheckedChanged);
+            this.r36.CheckedChanged += new System.EventHandler(this.r36_CheckedChanged);
             // 
             // r34
             // 
@@ -906,7 +906,7 @@ namespace DeviceApplication1
             this.r34.Size = new System.Drawing.Size(23, 20);
             this.r34.TabIndex = 4;
             this.r34.Tag = "3";
-            this.r34.CheckedChanged += new System.EventHandler(this.r44_CheckedChanged);
+            this.r34.CheckedChanged += new System.EventHandler(this.r34_CheckedChanged);
             // 
             // r35
             // 
@@ -915,7 +915,7 @@ namespace DeviceApplication1
             this.r35.Size = new System.Drawing.Size(23, 20);
             this.r35.TabIndex = 3;
             this.r35.Tag = "4";
-            this.r35.CheckedChanged += new System.EventHandler(this.r55_CheckedChanged);
+            this.r35.CheckedChanged += new System.EventHandler(this.r35_CheckedChanged);
             // 
             // r33
             // 
@@ -942,7 +942,7 @@ namespace DeviceApplication1
             this.r31.Size = new System.Drawing.Size(23, 20);
             this.r31.TabIndex = 0;
             this.r31.Tag = "0";
-            this.r31.CheckedChanged += new System.EventHandler(this.radioButton12_CheckedChanged);
+            this.r31.CheckedChanged += new System.EventHandler(this.r31_CheckedChanged);
             // 
             // label15
             // 
@@ -1077,7 +1077,7 @@ namespace DeviceApplication1
             this.r46.Size = new System.Drawing.Size(23, 20);
             this.r46.TabIndex = 5;
             this.r46.Tag = "5";
-            this.r46.CheckedChanged += new System.EventHandler(this.radioButton7_CheckedChanged);
+            this.r46.CheckedChanged += new System.EventHandler(this.r46_CheckedChanged);
             // 
             // r44
             // 
@@ -1086,7 +1086,7 @@ namespace DeviceApplication1
             this.r44.Size = new System.Drawing.Size(23, 20);
             this.r44.TabIndex = 4;
             this.r44.Tag = "3";
-            this.r44.CheckedChanged += new System.EventHandler(this.radioButton8_CheckedChanged);
+            this.r44.CheckedChanged += new System.EventHandler(this.r44_CheckedChanged);
             // 
             // r45
             // 
@@ -1095,7 +1095,7 @@ namespace DeviceApplication1
             this.r45.Size = new System.Drawing.Size(23, 20);
             this.r45.TabIndex = 3;
             this.r45.Tag = "4";
-            this.r45.CheckedChanged += new System.EventHandler(this.radioButton9_CheckedChanged);
+            this.r45.CheckedChanged += new System.EventHandler(this.r45_CheckedChanged);
             // 
             // r43
             // 

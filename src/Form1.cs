@@ -785,7 +785,7 @@ namespace DeviceApplication1
             SetInfo(System.Convert.ToInt16(r16.Tag));
         }
 
-        private void radioButton4_CheckedChanged(object sender, EventArgs e)
+        private void r14_CheckedChanged(object sender, EventArgs e)
         {
             save_boxes();
             cursel = System.Convert.ToInt16(r14.Tag);
@@ -908,7 +908,7 @@ namespace DeviceApplication1
                 MessageBox.Show(r.ToString());
             }
         }
-        private void radioButton12_CheckedChanged(object sender, EventArgs e)
+        private void r31_CheckedChanged(object sender, EventArgs e)
         {
             save_boxes();
             cursel = System.Convert.ToInt16(r31.Tag);
@@ -929,21 +929,21 @@ namespace DeviceApplication1
             SetInfo4(System.Convert.ToInt16(r33.Tag));
         }
 
-        private void r44_CheckedChanged(object sender, EventArgs e)
+        private void r34_CheckedChanged(object sender, EventArgs e)
         {
             save_boxes();
             cursel = System.Convert.ToInt16(r34.Tag);
             SetInfo4(System.Convert.ToInt16(r34.Tag));
         }
 
-        private void r55_CheckedChanged(object sender, EventArgs e)
+        private void r35_CheckedChanged(object sender, EventArgs e)
         {
             save_boxes();
             cursel = System.Convert.ToInt16(r35.Tag);
             SetInfo4(System.Convert.ToInt16(r35.Tag));
         }
 
-        private void r66_CheckedChanged(object sender, EventArgs e)
+        private void r36_CheckedChanged(object sender, EventArgs e)
         {
             save_boxes();
             cursel = System.Convert.ToInt16(r36.Tag);
@@ -1004,7 +1004,7 @@ namespace DeviceApplication1
             }
         }
 
-        private void radioButton8_CheckedChanged(object sender, EventArgs e)
+        private void r44_CheckedChanged(object sender, EventArgs e)
         {
             save_boxes();
             cursel = System.Convert.ToInt16(r44.Tag);
@@ -1032,14 +1032,14 @@ namespace DeviceApplication1
             SetInfo5(System.Convert.ToInt16(r43.Tag));
         }
 
-        private void radioButton9_CheckedChanged(object sender, EventArgs e)
+        private void r45_CheckedChanged(object sender, EventArgs e)
         {
             save_boxes();
             cursel = System.Convert.ToInt16(r45.Tag);
             SetInfo5(System.Convert.ToInt16(r45.Tag));
         }
 
-        private void radioButton7_CheckedChanged(object sender, EventArgs e)
+        private void r46_CheckedChanged(object sender, EventArgs e)
         {
             save_boxes();
             cursel = System.Convert.ToInt16(r46.Tag);
@@ -1136,7 +1136,7 @@ namespace DeviceApplication1
 
         }
 
-        private void pictureBox1_Click(object sender, EventArgs e)
+        private void pB4_Click(object sender, EventArgs e)
         {
 
         }
