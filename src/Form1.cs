@@ -197,7 +197,6 @@ namespace DeviceApplication1
 
                                 //save icon
                                 //process the bitmap stuff
-                                FileInfo f = new FileInfo(page1[i].Icon);
                                 // The icon is copied into the program folder as Icons/1_N.png, and
                                 // the entry is pointed at the copy. The copy is skipped when the
                                 // entry already names that file, because the path comparison
@@ -253,7 +252,6 @@ namespace DeviceApplication1
 
                                 //save icon
                                 //process the bitmap stuff
-                                FileInfo f = new FileInfo(page3[i].Icon);
                                 string infonewi =
                                     fileloc + "Icons/3_"
                                     + page3[i].Position.ToString() + ".png";
@@ -304,7 +302,6 @@ namespace DeviceApplication1
 
                                 //save icon
                                 //process the bitmap stuff
-                                FileInfo f = new FileInfo(page4[i].Icon);
                                 string infonewi =
                                     fileloc + "Icons/4_"
                                     + page4[i].Position.ToString() + ".png";
@@ -352,7 +349,6 @@ namespace DeviceApplication1
 
                                 //save icon
                                 //process the bitmap stuff
-                                FileInfo f = new FileInfo(page5[i].Icon);
                                 string infonewi = fileloc + "Icons/5_"
                                      + page5[i].Position.ToString() + ".png";
 
@@ -392,7 +388,6 @@ namespace DeviceApplication1
 
                                 //save icon
                                 //process the bitmap stuff
-                                FileInfo f = new FileInfo(photodial[i].Icon);
                                 string infonewi = fileloc + "ContactsIcons/Fav" + photodial[i].Position.ToString()
                                      + ".png";
 
@@ -741,7 +736,7 @@ namespace DeviceApplication1
 
                 Bitmap bm = new Bitmap(tem);
 
-                p1Pict.Image = (Image)bm;
+                p1Pict.Image = bm;
             }
             catch (Exception r)
             {
@@ -806,7 +801,7 @@ namespace DeviceApplication1
                 Bitmap bm = new Bitmap(txtIco.Text);
               
 
-                p1Pict.Image = (Image)bm;
+                p1Pict.Image = bm;
             }
             catch
             {
@@ -864,7 +859,7 @@ namespace DeviceApplication1
 
                 Bitmap bm = new Bitmap(txtIco3.Text);
 
-                pB3.Image = (Image)bm;
+                pB3.Image = bm;
             }
             catch
             {
@@ -901,7 +896,7 @@ namespace DeviceApplication1
 
                 Bitmap bm = new Bitmap(tem);
 
-                pB3.Image = (Image)bm;
+                pB3.Image = bm;
             }
             catch (Exception r)
             {
@@ -959,7 +954,7 @@ namespace DeviceApplication1
 
                 Bitmap bm = new Bitmap(txtIco4.Text);
 
-                pB4.Image = (Image)bm;
+                pB4.Image = bm;
             }
             catch
             {
@@ -996,7 +991,7 @@ namespace DeviceApplication1
 
                 Bitmap bm = new Bitmap(tem);
 
-                pB4.Image = (Image)bm;
+                pB4.Image = bm;
             }
             catch (Exception r)
             {
@@ -1076,7 +1071,7 @@ namespace DeviceApplication1
 
                 Bitmap bm = new Bitmap(tem);
 
-                pB5.Image = (Image)bm;
+                pB5.Image = bm;
             }
             catch (Exception r)
             {
@@ -1094,7 +1089,7 @@ namespace DeviceApplication1
 
                 Bitmap bm = new Bitmap(txtIco5.Text);
 
-                pB5.Image = (Image)bm;
+                pB5.Image = bm;
             }
             catch
             {
@@ -1171,7 +1166,7 @@ namespace DeviceApplication1
 
                 Bitmap bm = new Bitmap(txtIcon2.Text);
 
-                pbC.Image = (Image)bm;
+                pbC.Image = bm;
             }
             catch
             {
@@ -1354,7 +1349,7 @@ namespace DeviceApplication1
 
                 Bitmap bm = new Bitmap(tem);
 
-                pbC.Image = (Image)bm;
+                pbC.Image = bm;
             }
             catch (Exception r)
             {
