@@ -99,7 +99,7 @@ namespace DeviceApplication1
     class photoContact
     {
 
-        private string _name;
+        private string _phoneNum;
         private string _iconPath;
         private int _pos;
 
@@ -113,13 +113,11 @@ namespace DeviceApplication1
         {
             get
             {
-                // The phone number is kept in the field called _name, so a search for name usage
-                // will find this property.
-                return this._name;
+                return this._phoneNum;
             }
             set
             {
-                this._name = value;
+                this._phoneNum = value;
             }
         }
 
